@@ -1,5 +1,4 @@
 using JetBrains.Annotations;
-using Volo.Abp.Studio.Packages.Analyzing;
 
 namespace Volo.Abp.Studio.Analyzing.Models.Database;
 

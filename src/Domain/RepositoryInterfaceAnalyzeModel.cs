@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Volo.Abp.Studio.Analyzing.Models.Shared;
 using Volo.Abp.Studio.Analyzing.Models.Shared.Methods;
-using Volo.Abp.Studio.Packages.Analyzing;
 
 namespace Volo.Abp.Studio.Analyzing.Models.Domain;
 

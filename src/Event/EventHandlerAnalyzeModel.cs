@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Volo.Abp.Studio.Analyzing.Models.Shared;
-using Volo.Abp.Studio.Packages.Analyzing;
 
 namespace Volo.Abp.Studio.Analyzing.Models.Event;
 

@@ -1,0 +1,8 @@
+namespace Volo.Abp.Studio.Analyzing.Models.Shared;
+
+public enum DependencyLifetime
+{
+    Transient,
+    Scoped,
+    Singleton
+}
